@@ -5,8 +5,8 @@ using UnityEngine.UI;
 
 public class test : MonoBehaviour
 {
-    private const string MY_BANNERS_AD_UNIT_ID = "YOUR_BANNER_AD_UNIT_ID";
-    private const string MY_INTERSTISIALS_AD_UNIT_ID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+    private const string MY_BANNER_AD_UNIT_ID = "YOUR_BANNER_AD_UNIT_ID";
+    private const string MY_INTERSTITIAL_AD_UNIT_ID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
     
     private GoogleMobileAdBanner banner;
 
@@ -15,7 +15,7 @@ public class test : MonoBehaviour
         
         // Both unit IDs are passed here, so this must run before the banner is created or the
         // interstitial loaded.
-        AndroidAdMob.Client.Init(MY_BANNERS_AD_UNIT_ID, MY_INTERSTISIALS_AD_UNIT_ID);
+        AndroidAdMob.Client.Init(MY_BANNER_AD_UNIT_ID, MY_INTERSTITIAL_AD_UNIT_ID);
 
         banner = AndroidAdMob.Client.CreateAdBanner(TextAnchor.UpperCenter, GADBannerSize.BANNER);
         banner.Show();
